@@ -44,13 +44,15 @@ namespace SelvoVan.AWPIConfiguration.AWPIServerConfiguration
 
         private void buttonBrowseObjectLibraryDirectory_Click(object sender, EventArgs e)
         {
-            var dialog = new FolderBrowserDialog();
-            dialog.ShowNewFolderButton = true;
-            if (dialog.ShowDialog() == DialogResult.OK)
+            using (var dialog = new FolderBrowserDialog())
             {
-                // Only an OK result replaces the path; the box is read-only, so this is the only
-                // way the user changes it.
-                textBoxObjectLibraryDirectory.Text = dialog.SelectedPath;
+                dialog.ShowNewFolderButton = true;
+                if (dialog.ShowDialog() == DialogResult.OK)
+                {
+                    // Only an OK result replaces the path; the box is read-only, so this is the only
+                    // way the user changes it.
+                    textBoxObjectLibraryDirectory.Text = dialog.SelectedPath;
+                }
             }
         }
 

@@ -29,7 +29,7 @@ namespace SelvoVan.AWPIConfiguration.AWPIServerConfiguration
             set { listeners = value; }
         }
 
-        private ReceivedServerValidationStatus receivedServerValidatationStatus;
+        private ReceivedServerValidationStatus receivedServerValidationStatus;
         // Only one entity should attach status handlers to avoid keeping the status bar around
         public ReceivedServerValidationStatus ReceivedServerValidationStatus
         {
@@ -37,14 +37,14 @@ namespace SelvoVan.AWPIConfiguration.AWPIServerConfiguration
             {
                 // Detaches the previous handler before attaching the new one, so at most one
                 // handler assigned here is subscribed at a time.
-                if (receivedServerValidatationStatus != null)
+                if (receivedServerValidationStatus != null)
                 {
-                    OnReceivedServerValidationStatus -= receivedServerValidatationStatus;
+                    OnReceivedServerValidationStatus -= receivedServerValidationStatus;
                 }
-                receivedServerValidatationStatus = value;
+                receivedServerValidationStatus = value;
                 // Assigning null detaches the old handler and adds nothing, since adding a null
                 // delegate leaves the event unchanged.
-                OnReceivedServerValidationStatus += receivedServerValidatationStatus;
+                OnReceivedServerValidationStatus += receivedServerValidationStatus;
             }
         }
         #endregion

@@ -33,7 +33,7 @@ namespace SelvoVan.AWPIConfiguration.AWPIServerConfiguration
             Listener newListener = new Listener();
             // The copy keeps the same id value, so the original and the clone compare as the same
             // object.
-            newListener.UniqueId = new Guid(uniqueId.ToByteArray());
+            newListener.UniqueId = uniqueId;
 
             return newListener;
         }

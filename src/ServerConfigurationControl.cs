@@ -65,13 +65,12 @@ namespace SelvoVan.AWPIConfiguration.AWPIServerConfiguration
         /// </summary>
         public AWPIBaseConfiguration.AWPIBaseConfiguration GetConfigurationFromControl()
         {
-            AWPIBaseConfiguration.AWPIBaseConfiguration configuration = new AWPIBaseConfiguration.AWPIBaseConfiguration()
+            return new AWPIBaseConfiguration.AWPIBaseConfiguration()
             {
                 UniqueId = uniqueId,
                 Name = textBoxServerName.Text,
                 ObjectLibraryDirectory = textBoxObjectLibraryDirectory.Text
             };
-            return configuration;
         }
 
         public event SettingsChangedEvent OnSettingsChanged;
